@@ -188,7 +188,7 @@ namespace supvwsupplier_.Tests
         }
 
         /// <summary>Opens a request whose session holds the given session manager, as ASP.NET does.</summary>
-        static HttpContext OpenRequest(bool withSession, object sessionManager)
+        static void OpenRequest(bool withSession, object sessionManager)
         {
             var context = new HttpContext(new HttpRequest("", "http://localhost/supplier", ""), new HttpResponse(new StringWriter()));
             if (withSession)
@@ -199,7 +199,6 @@ namespace supvwsupplier_.Tests
                 context.Session["SessionManager"] = sessionManager;
             }
             HttpContext.Current = context;
-            return context;
         }
 
         [Fact]
