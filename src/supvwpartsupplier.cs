@@ -2605,11 +2605,10 @@ namespace supvwsupplier_
         /// <returns></returns>
         public Object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            // These hooks return null, typed as Object[]. GetContextValue itself returns true.
+            // These hooks return null. GetContextValue itself returns true.
             try
             {
-                Object[] res = null;
-                return res;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2631,8 +2630,7 @@ namespace supvwsupplier_
             // Same behaviour as the Dictionary overload above.
             try
             {
-                Object[] res = null;
-                return res;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2654,8 +2652,7 @@ namespace supvwsupplier_
             // Null is returned before GetContextValue hands control back.
             try
             {
-                Object[] res = null;
-                return res;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2677,8 +2674,7 @@ namespace supvwsupplier_
             // Same behaviour as the Dictionary overload above.
             try
             {
-                Object[] res = null;
-                return res;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2700,8 +2696,7 @@ namespace supvwsupplier_
             // Null is returned after an error, and ex is left as received.
             try
             {
-                Object[] res = null;
-                return res;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -2723,8 +2718,7 @@ namespace supvwsupplier_
             // Same behaviour as the Dictionary overload above.
             try
             {
-                Object[] res = null;
-                return res;
+                return null;
             }
             catch (Exception ex1)
             {

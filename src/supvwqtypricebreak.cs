@@ -68,8 +68,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IGlobalVariable GetVariable = null;
-                return GetVariable;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -641,8 +640,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IControl GetControl = null;
-                return GetControl;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -654,8 +652,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IControl GetControl = null;
-                return GetControl;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -667,8 +664,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IControl GetControl = null;
-                return GetControl;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -680,8 +676,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IControl GetControl = null;
-                return GetControl;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -697,8 +692,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IControl GetControl = null;
-                return GetControl;
+                return null;
 
             }
             catch (Exception Ex)
@@ -711,8 +705,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IControl GetControl = null;
-                return GetControl;
+                return null;
 
             }
             catch (Exception Ex)
@@ -965,8 +958,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IGlobalVariable GetVariable = null;
-                return GetVariable;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -978,8 +970,7 @@ namespace supvwsupplier_
         {
             try
             {
-                IGlobalVariable GetVariable = null;
-                return GetVariable;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1620,8 +1611,7 @@ namespace supvwsupplier_
         {
             try
             {
-                object GetContextValue = null;
-                return GetContextValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1634,8 +1624,7 @@ namespace supvwsupplier_
         {
             try
             {
-                object GetContextValue = null;
-                return GetContextValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1648,8 +1637,7 @@ namespace supvwsupplier_
         {
             try
             {
-                object GetContextValue = null;
-                return GetContextValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1662,8 +1650,7 @@ namespace supvwsupplier_
         {
             try
             {
-                object GetContextValue = null;
-                return GetContextValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1676,8 +1663,7 @@ namespace supvwsupplier_
         {
             try
             {
-                object GetContextValue = null;
-                return GetContextValue;
+                return null;
 
 
             }
@@ -1692,8 +1678,7 @@ namespace supvwsupplier_
         {
             try
             {
-                object GetContextValue = null;
-                return GetContextValue;
+                return null;
 
 
             }

@@ -21,8 +21,7 @@ namespace supvwsupplier_
         public IControl GetControl(string sControlID) {
             try {
                 // Returning null here means this screen supplies no control of its own for the id.
-                IControl oControl = null;
-                return (oControl);
+                return null;
             }
             catch (Exception e) {
                 // The control id is embedded in the message so the session message list shows
@@ -38,9 +37,7 @@ namespace supvwsupplier_
         public String GetDataItem(String sLinkID, String sDataItemName, long nInstance) {
             try {
                 // An empty string is returned for every link, item and instance.
-                string sDataItemValue = "";
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -81,8 +78,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IGlobalVariable GetVariable(String sVariable) {
             try {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable globalVariable = null;
-                return globalVariable;
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf" + " : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);  
@@ -103,8 +99,7 @@ namespace supvwsupplier_
 
                 // Returning true lets the screen go on with its later events; returning false
                 // would stop them.
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 // Unlike the PerformTask_* hooks below, this one records the message and then
@@ -122,8 +117,7 @@ namespace supvwsupplier_
                 // Exactly one instance is reported for any data item. Callers that loop over
                 // instances will visit index 1 only, so changing this changes how many rows the
                 // standard flow reads.
-                long nDataItemInstances = 1;
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -135,8 +129,7 @@ namespace supvwsupplier_
         public bool PreProcess1() {
             try {
                 // True lets execution carry on past this pre-process step.
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e.Message);  
@@ -146,8 +139,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2() {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e.Message);  
@@ -157,8 +149,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3() {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e.Message);  
@@ -203,8 +194,7 @@ namespace supvwsupplier_
         public string GetDisplayURL(String sTabName) {
             try {                
                 // An empty URL is returned for every tab.
-                String stemp = "";
-                return (stemp);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);  
@@ -229,8 +219,7 @@ namespace supvwsupplier_
             try {
                 // This returns the boxed value true for every context name. The GetContextValue_*
                 // hooks below return null instead.
-                object oContextValue = true;
-                return oContextValue;
+                return true;
             }
             catch (Exception e) {
 
@@ -569,8 +558,7 @@ namespace supvwsupplier_
             try {
                 // A null return from the GetControl hooks means no control override, so the
                 // standard lookup result stands.
-                IControl oControl = null;
-                return (oControl);
+                return null;
 
             }
             catch (Exception e) {
@@ -582,8 +570,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID) {
             try {
-                IControl oControl = null;
-                return (oControl);
+                return null;
 
             }
             catch (Exception e) {
@@ -595,8 +582,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IControl GetControl_End(ref Dictionary<string, Object> htContextItems, ref String sControlID) {
             try {
-                IControl oControl = null;
-                return (oControl);
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);  
@@ -607,8 +593,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID) {
             try {
-                IControl oControl = null;
-                return (oControl);
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);  
@@ -619,9 +604,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref String sControlID, ref Exception exx) {
             try {
-                IControl oControl = null;
-
-                return (oControl);
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);  
@@ -632,9 +615,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref String sControlID, ref Exception exx) {
             try {
-                IControl oControl = null;
-
-                return (oControl);
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);  
@@ -645,11 +626,7 @@ namespace supvwsupplier_
         public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems) {
             try {
                 // An empty string is returned whatever the link, item name or instance.
-                string sDataItemValue = "";
-
-
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -661,11 +638,7 @@ namespace supvwsupplier_
 
         public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems) {
             try {
-                string sDataItemValue = "";
-
-
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -677,9 +650,7 @@ namespace supvwsupplier_
 
         public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems) {
             try {
-                string sDataItemValue = "";
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -691,9 +662,7 @@ namespace supvwsupplier_
 
         public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems) {
             try {
-                string sDataItemValue = "";
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -705,9 +674,7 @@ namespace supvwsupplier_
 
         public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems, ref Exception exx) {
             try {
-                string sDataItemValue = "";
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -719,9 +686,7 @@ namespace supvwsupplier_
 
         public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx) {
             try {
-                string sDataItemValue = "";
-
-                return (sDataItemValue);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItem(sLinkID = \"" + sLinkID + "\", " +
@@ -735,9 +700,7 @@ namespace supvwsupplier_
             try {
                 // The value 1 here must agree with the top-level GetDataItemInstances, or the
                 // hooked and unhooked paths report different row counts.
-                long nDataItemInstances = 1;
-
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -748,9 +711,7 @@ namespace supvwsupplier_
 
         public long GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems) {
             try {
-                long nDataItemInstances = 1;
-
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -761,9 +722,7 @@ namespace supvwsupplier_
 
         public long GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, Object> htContextItems) {
             try {
-                long nDataItemInstances = 1;
-
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -774,9 +733,7 @@ namespace supvwsupplier_
 
         public long GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems) {
             try {
-                long nDataItemInstances = 1;
-
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -787,9 +744,7 @@ namespace supvwsupplier_
 
         public long GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, Object> htContextItems, ref Exception exx) {
             try {
-                long nDataItemInstances = 1;
-
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -800,9 +755,7 @@ namespace supvwsupplier_
 
         public long GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems, ref Exception exx) {
             try {
-                long nDataItemInstances = 1;
-
-                return (nDataItemInstances);
+                return 1;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
@@ -898,9 +851,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IGlobalVariable GetVariable(ref String sVariable, ref Dictionary<string, Object> htContextItems) {
             try {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable globalVariable = null;
-
-                return globalVariable;
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);  
@@ -911,9 +862,7 @@ namespace supvwsupplier_
         // ICAP0002
         public IGlobalVariable GetVariable(ref String sVariable, ref Hashtable htContextItems) {
             try {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable globalVariable = null;
-
-                return globalVariable;
+                return null;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);  
@@ -932,9 +881,7 @@ namespace supvwsupplier_
 
             try {
 
-                bool bProceedSubsequentEvents = true;
-
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 // PerformTask_* hooks record the message and return false instead of rethrowing,
@@ -955,9 +902,7 @@ namespace supvwsupplier_
 
             try {
 
-                bool bProceedSubsequentEvents = true;
-
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -981,8 +926,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1000,8 +944,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1019,8 +962,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1038,8 +980,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1061,8 +1002,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1080,8 +1020,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1099,8 +1038,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1118,8 +1056,7 @@ namespace supvwsupplier_
             try {
             
 
-                bool bProceedSubsequentEvents = true;
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1140,9 +1077,7 @@ namespace supvwsupplier_
 
             try {
 
-                bool bProceedSubsequentEvents = true;
-
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1161,9 +1096,7 @@ namespace supvwsupplier_
 
             try {
 
-                bool bProceedSubsequentEvents = true;
-
-                return bProceedSubsequentEvents;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PerformTask(sControlID = \"" + sControlID + "\", " +
@@ -1270,8 +1203,7 @@ namespace supvwsupplier_
         /// </summary>
         public bool PreProcess1_Start(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1281,8 +1213,7 @@ namespace supvwsupplier_
 
         public bool PreProcess1_Start(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1292,8 +1223,7 @@ namespace supvwsupplier_
 
         public bool PreProcess1_End(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1303,8 +1233,7 @@ namespace supvwsupplier_
 
         public bool PreProcess1_End(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1314,8 +1243,7 @@ namespace supvwsupplier_
 
         public bool PreProcess1_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1325,8 +1253,7 @@ namespace supvwsupplier_
 
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1336,8 +1263,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_Start(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess2()", "ILBO0012", e.Message);  
@@ -1347,8 +1273,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_Start(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess2()", "ILBO0012", e.Message);  
@@ -1362,8 +1287,7 @@ namespace supvwsupplier_
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1373,8 +1297,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1384,8 +1307,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_End(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess2()", "ILBO0012", e.Message);  
@@ -1395,8 +1317,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_End(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess2()", "ILBO0012", e.Message);  
@@ -1406,8 +1327,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess2()", "ILBO0012", e.Message);  
@@ -1417,8 +1337,7 @@ namespace supvwsupplier_
 
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess2()", "ILBO0012", e.Message);  
@@ -1428,8 +1347,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_Start(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess3()", "ILBO0013", e.Message);  
@@ -1439,8 +1357,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_Start(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess3()", "ILBO0013", e.Message);  
@@ -1453,8 +1370,7 @@ namespace supvwsupplier_
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1464,8 +1380,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess1()", "ILBO0011", e.Message);  
@@ -1475,8 +1390,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_End(ref Dictionary<string, Object> htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess3()", "ILBO0013", e.Message);  
@@ -1486,8 +1400,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_End(ref Hashtable htContextItems) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess3()", "ILBO0013", e.Message);  
@@ -1497,8 +1410,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess3()", "ILBO0013", e.Message);  
@@ -1508,8 +1420,7 @@ namespace supvwsupplier_
 
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex) {
             try {
-                bool bProceedExecution = true;
-                return bProceedExecution;
+                return true;
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : PreProcess3()", "ILBO0013", e.Message);  
@@ -1522,8 +1433,7 @@ namespace supvwsupplier_
             try {
                 // A null return from the context hooks means no value is supplied for any context
                 // name.
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e) {
 
@@ -1536,8 +1446,7 @@ namespace supvwsupplier_
         //ICAP0034
         public object GetContextValue_Start(ref String sContextName, ref Hashtable htContextItems) {
             try {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e) {
 
@@ -1550,8 +1459,7 @@ namespace supvwsupplier_
         //ICAP0034
         public object GetContextValue_End(ref String sContextName, ref Dictionary<string, Object> htContextItems) {
             try {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e) {
 
@@ -1564,8 +1472,7 @@ namespace supvwsupplier_
         //ICAP0034
         public object GetContextValue_End(ref String sContextName, ref Hashtable htContextItems) {
             try {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e) {
 
@@ -1578,8 +1485,7 @@ namespace supvwsupplier_
         //ICAP0034
         public object GetContextValue_ErrHdlr(ref String sContextName, ref Dictionary<string, Object> htContextItems, ref Exception ex) {
             try {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e) {
 
@@ -1592,8 +1498,7 @@ namespace supvwsupplier_
         //ICAP0034
         public object GetContextValue_ErrHdlr(ref String sContextName, ref Hashtable htContextItems, ref Exception ex) {
             try {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e) {
 
@@ -1764,8 +1669,7 @@ namespace supvwsupplier_
         public string GetDisplayURL_Start(ref String sTabName) {
             try {
                 // An empty string is returned for every tab.
-                String stemp = "";
-                return (stemp);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);  
@@ -1775,8 +1679,7 @@ namespace supvwsupplier_
 
         public string GetDisplayURL_End(ref String sTabName) {
             try {
-                String stemp = "";
-                return (stemp);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);  
@@ -1786,8 +1689,7 @@ namespace supvwsupplier_
 
         public string GetDisplayURL_ErrHdlr(ref String sTabName, ref Exception ex) {
             try {
-                String stemp = "";
-                return (stemp);
+                return "";
             }
             catch (Exception e) {
                 FillMessageObject("supvwsuppliercert : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);  

@@ -30,9 +30,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -51,9 +49,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -98,9 +94,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IGlobalVariable IGlobalVariableObject = null;
-				
-				return IGlobalVariableObject;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -585,9 +579,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -600,9 +592,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -615,9 +605,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -630,9 +618,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -645,9 +631,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -660,9 +644,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IControl IOutput = null;
-				
-				return IOutput;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -676,9 +658,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -691,9 +671,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -706,9 +684,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -721,9 +697,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -736,9 +710,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -751,9 +723,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				string sOutput = "";			
-
-				return sOutput;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -937,9 +907,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IGlobalVariable IGlobalVariableObject = null;
-				
-				return IGlobalVariableObject;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -951,9 +919,7 @@ namespace supvwsupplier_
 		{
 			try
 			{
-				IGlobalVariable IGlobalVariableObject = null;
-				
-				return IGlobalVariableObject;
+				return null;
 			}
 			catch (Exception Ex)
 			{
