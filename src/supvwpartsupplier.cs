@@ -200,13 +200,10 @@ namespace supvwsupplier_
 		/// <returns></returns>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
-            // Declared outside the try so that the value is fixed before any work runs.
-            long DIinstance = 0;
 			try
 			{
-                // 0 + 1 gives 1, so every data item reports exactly one instance. The extra
-                // semicolon is an empty statement and has no effect.
-                return (long)(DIinstance + 1); ;
+                // Every data item reports exactly one instance.
+                return 1;
 			}
 			catch (Exception err)
 			{
@@ -1321,13 +1318,10 @@ namespace supvwsupplier_
         /// <returns></returns>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            // Every GetDataItemInstances_* hook computes 0 + 1, so each one returns 1.
+            // Every GetDataItemInstances_* hook returns 1.
             try
             {
-                // The local is declared inside the try here, whereas GetDataItemInstances declares
-                // it outside. The result is the same either way.
-                long DIinstance = 0;
-                return (long)(DIinstance + 1); ;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1349,8 +1343,7 @@ namespace supvwsupplier_
             // Same behaviour as the Dictionary overload above.
             try
             {
-                long DIinstance = 0;
-                return (long)(DIinstance + 1); ;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1372,8 +1365,7 @@ namespace supvwsupplier_
             // Returns 1 before GetDataItemInstances hands control back.
             try
             {
-                long DIinstance = 0;
-                return (long)(DIinstance + 1); ;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1395,8 +1387,7 @@ namespace supvwsupplier_
             // Same behaviour as the Dictionary overload above.
             try
             {
-                long DIinstance = 0;
-                return (long)(DIinstance + 1); ;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1418,8 +1409,7 @@ namespace supvwsupplier_
             // Returns 1 after an error, and exx is left as received.
             try
             {
-                long DIinstance = 0;
-                return (long)(DIinstance + 1); ;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1441,8 +1431,7 @@ namespace supvwsupplier_
             // Same behaviour as the Dictionary overload above.
             try
             {
-                long DIinstance = 0;
-                return (long)(DIinstance + 1); ;
+                return 1;
             }
             catch (Exception ex)
             {

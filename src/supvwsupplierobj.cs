@@ -132,7 +132,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -742,7 +742,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -756,7 +756,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -770,7 +770,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -784,7 +784,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -798,7 +798,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -812,7 +812,7 @@ namespace supvwsupplier_
 			try
 			{
 				
-				return (long)1;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
