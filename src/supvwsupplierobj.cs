@@ -1883,8 +1883,8 @@ namespace supvwsupplier_
 				// The session manager is read from the current request's session under the key
 				// "SessionManager". Outside a request, or with no such entry, this throws and the
 				// catch below ignores it.
-				ISessionManager sMan_new = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage ep_messages = sMan_new.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage ep_messages = ISManager.GetMessageObject();
 				// The error code, message and method label go into the session's message list. The
 				// empty string and "5" are passed through unchanged.
 				ep_messages.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

@@ -2096,8 +2096,8 @@ namespace supvwsupplier_
             // The session key must match the one the framework stores its session manager under. A
             // missing entry gives null here, and the next line's NullReferenceException is
             // absorbed by the empty catch.
-            ISessionManager _dvSManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-            IMessage msg = _dvSManager.GetMessageObject();
+            ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+            IMessage msg = ISManager.GetMessageObject();
 	        // sMethod is passed as the message source, and "5" is passed through unchanged as the
 	        // last argument. Callers put the method signature and its argument values into
 	        // sMethod, so that text is what reaches the message list.
